@@ -37,21 +37,21 @@ namespace CyreZo
 		private BitVector32 logInfoLevels;
 
 		/// <summary>
-		/// The level value is passed straight to BitVector32 as the mask.
+		/// Each level is its own bit: 1 shifted left by the level value is the BitVector32 mask.
 		/// </summary>
 		public void EnableLogLevel(LogInfoLevel level)
 		{
-			logInfoLevels[(int)level] = true;
+			logInfoLevels[1 << (int)level] = true;
 		}
 
 		public void DisableLogLevel(LogInfoLevel level)
 		{
-			logInfoLevels[(int)level] = false;
+			logInfoLevels[1 << (int)level] = false;
 		}
 
 		public bool IsEnabled(LogInfoLevel level)
 		{
-			return logInfoLevels[(int)level];
+			return logInfoLevels[1 << (int)level];
 		}
 	}
 }
