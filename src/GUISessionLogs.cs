@@ -158,7 +158,7 @@ namespace CyreZo
 		}
 
 		/// <summary>
-		/// At exactly 50 entries all Logged sessions are dropped first. If none are Logged the
+		/// At 50 entries or more all Logged sessions are dropped first. If none are Logged the
 		/// dictionary grows past the limit. A duplicate key throws ArgumentException.
 		/// </summary>
 		public void Add(int key, GUISessionLog objData)
@@ -166,7 +166,7 @@ namespace CyreZo
 			lock(Dictionary.SyncRoot)
 			{
 				
-				if( Dictionary.Count == INT_MAXSESSIONS ) 
+				if( Dictionary.Count >= INT_MAXSESSIONS ) 
 				{
 					ArrayList keysToRemove = new ArrayList();
 					foreach ( DictionaryEntry de in Dictionary) 
