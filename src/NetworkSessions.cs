@@ -153,17 +153,10 @@ namespace CyreZo
 			}
 			finally
 			{
-				if(!blnDecrypt)
-				{
-					if(sr != null)
-						sr.Close();
-				}
-				else
-				{
-					// Closing the CryptoStream also closes the file stream it wraps.
-					if(crsData != null)
-						crsData.Close();
-				}
+				// Only the file is closed: closing the CryptoStream would transform its final
+				// block again and, with a wrong key, throw over the ApplicationException.
+				if(sr != null)
+					sr.Close();
 			}
 
 			return objSessions;
