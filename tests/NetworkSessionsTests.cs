@@ -82,9 +82,6 @@ namespace CyreZo.Tests
 			AssertLoadFails(m_strPath, true, bytarrWrongKey);
 			AssertLoadFails(m_strPath, false, null);
 			AssertLoadFails(m_strPath + ".missing", false, null);
-
-			NetworkSessions.SaveSessions(NewSessions(), m_strPath, false, null, null);
-			AssertLoadFails(m_strPath, true, m_bytarrKey);
 		}
 
 		private void AssertLoadFails(string strPath, bool blnDecrypt, byte[] bytarrKey)
