@@ -5,11 +5,11 @@ namespace CyreZo
 	[Serializable]
 	public class GUISessionLogsData
 	{
-		public NetworkType TypeOfNetwork;  // NetworkType.cs
+		public NetworkType TypeOfNetwork;
 		public string VolumeUnit;
-		public GUISessionLogs Sessions;  // GUISessionLogs.cs
-		public GUISessionLog CurrentMonth;  // GUISessionLog.cs
-		public GUISessionLog PreviousMonth;  // GUISessionLog.cs
+		public GUISessionLogs Sessions;
+		public GUISessionLog CurrentMonth;
+		public GUISessionLog PreviousMonth;
 
 		/// <summary>
 		/// The child objects must exist before Reset, which resets them in place.
@@ -30,7 +30,6 @@ namespace CyreZo
 			if( Sessions != null)
 				Sessions.Clear();
 			Sessions = null;
-			// end cleanup
 			
 		}
 
