@@ -23,7 +23,7 @@ namespace CyreZo
 
 		private void Reset() 
 		{
-			m_intLastKey = 0;
+			m_intLastKey = INT_INVALID_KEY;
 		}
 
 		public GUISessionLogs() 
@@ -40,7 +40,7 @@ namespace CyreZo
 			get
 			{
 				if(m_intLastKey == System.Int32.MaxValue)
-					m_intLastKey = 0;
+					m_intLastKey = INT_INVALID_KEY;
 				return (m_intLastKey = m_intLastKey + 1);
 			}
 		}
